@@ -1,0 +1,6 @@
+namespace Krugolet
+{
+    public class Form4 : System.Windows.Forms.Form
+    {
+    }
+}
