@@ -363,6 +363,7 @@ namespace Krugolet
             Text = "Круголет";
             Wire(this);
             SizeChanged += Form1_SizeChanged;
+            Load += Form1_Load;
             ResumeLayout(false);
             PerformLayout();
         }
@@ -396,10 +397,6 @@ namespace Krugolet
             c.Click += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, c.Name + "_Click", false, false);
             c.MouseMove += (MouseEventHandler)Delegate.CreateDelegate(typeof(MouseEventHandler), this, c.Name + "_MouseMove", false, false);
             c.MouseClick += (MouseEventHandler)Delegate.CreateDelegate(typeof(MouseEventHandler), this, c.Name + "_MouseClick", false, false);
-        }
-
-        private void Timer1_Tick(object sender, EventArgs e)
-        {
         }
     }
 }

@@ -114,6 +114,118 @@ namespace Krugolet
         internal static TimeZone localZone;
         internal static TimeZoneInfo utcZone;
 
+        internal static string[] chasName = { "Паобед", "Вечир", "Нивечир", "Полич", "Заутра", "Заура", "Заурок", "Настя", "Сваор", "Утрось", "Поутрось", "Обестина", "Обеда", "Подани", "Утдайни", "Поудани" };
+        internal static string[] denName = { "Понедельник", "Вторник", "Третейник", "Четверг", "Пятница", "Шестица", "Седмица", "Осьмица", "Неделя" };
+        internal static string[] mesName = { "Рамхат", "Айлет", "Бейлет", "Гэйлет", "Дайлет", "Элет", "Вэйлет", "Хейлет", "Тайлет" };
+        internal static string[] letName = { "Странника", "Жреца", "Жрицы", "Мира", "Свитка", "Феникса", "Лисы", "Дракона", "Змея", "Орла", "Дельфина", "Коня", "Пса", "Тура", "Хором", "Храма" };
+
+        /// <summary>
+        /// 1 Рамхат of Лето 7522, the first Лето of a circle of 16, begins at 18:00 on this day,
+        /// a Понедельник.
+        /// </summary>
+        internal static DateTime nachKruga = new DateTime(2013, 9, 23, 18, 0, 0);
+        internal const long chasTicks = 90 * TimeSpan.TicksPerMinute;
+
+        /// <summary>
+        /// This computes the Slavic date and time of a local moment: newDay (days since
+        /// nachKruga), Den_SlavAri, S_M_Z_H (the Лето), Krug_Let, Mes_SlavAri, Chislo_SlavAri,
+        /// Dney_SlavAri (days in the month), nachNedeli (weekday of its first day), slavChas (0 to
+        /// 15), slavDolya, slavChast, slavMgnov and chas_SlavAri. The day begins at 18:00 local
+        /// standard time, so an hour is taken off while daylight saving is in force.
+        /// </summary>
+        internal static void slavAri(DateTime moment)
+        {
+            localZone = TimeZone.CurrentTimeZone;
+            zima_leto = localZone.IsDaylightSavingTime(moment);
+            myDateAndTime = zima_leto ? moment.AddHours(-1) : moment;
+            long t = (myDateAndTime - nachKruga).Ticks;
+            long rest = (t % TimeSpan.TicksPerDay + TimeSpan.TicksPerDay) % TimeSpan.TicksPerDay;
+            newDay = (int)((t - rest) / TimeSpan.TicksPerDay);
+            Den_SlavAri = (newDay % 9 + 9) % 9 + 1;
+
+            // A circle of 16 Лет has 5844 days: 15 of 365 and the Священное Лето of 369.
+            int krug = (int)Math.Floor(newDay / 5844.0);
+            int d = newDay - krug * 5844;
+            Krug_Let = Math.Min(d / 365, 15) + 1;
+            S_M_Z_H = 7522 + 16 * krug + Krug_Let - 1;
+            d -= (Krug_Let - 1) * 365;
+            Mes_SlavAri = 1;
+            while (d >= dneyMes(Mes_SlavAri))
+            {
+                d -= dneyMes(Mes_SlavAri);
+                Mes_SlavAri += 1;
+            }
+            Dney_SlavAri = dneyMes(Mes_SlavAri);
+            Chislo_SlavAri = d + 1;
+            nachNedeli = ((Den_SlavAri - Chislo_SlavAri) % 9 + 9) % 9 + 1;
+
+            // 1 час = 144 доли, 1 доля = 1296 частей, 1 часть = 72 мгновения.
+            slavChas = (int)(rest / chasTicks);
+            long mg = rest % chasTicks * (144 * 1296 * 72) / chasTicks;
+            slavDolya = (int)(mg / (1296 * 72));
+            slavChast = (int)(mg / 72 % 1296);
+            slavMgnov = (int)(mg % 72);
+            chas_SlavAri = (slavChas + 1) + "-й час, с " + chasNach(slavChas) + " до " + chasNach(slavChas + 1);
+        }
+
+        /// <summary>Odd сороковники have 41 days, even ones 40; in a Священное Лето all have 41.</summary>
+        internal static int dneyMes(int mes)
+        {
+            return Krug_Let == 16 || mes % 2 == 1 ? 41 : 40;
+        }
+
+        /// <summary>The clock time at which Slavic hour chas (from 0) begins.</summary>
+        internal static string chasNach(int chas)
+        {
+            return nachKruga.AddTicks(chas * chasTicks).ToString("HH:mm");
+        }
+
+        /// <summary>
+        /// This is the startup of the settings: read the file, make it with the defaults when it is
+        /// missing and again when it is damaged, then take its values as the live ones. It returns
+        /// false when the file can't be made or read; the message box has then said that the
+        /// program closes.
+        /// </summary>
+        internal static bool startIni()
+        {
+            errIni = -1;
+            readIni();
+            if (errIni == 1)
+            {
+                errIni = -1;
+                createIni();
+                readIni();
+            }
+            if (errIni == 0) return false;
+            iniErr = false;
+            setIni();
+            if (iniErr)
+            {
+                createIni();
+                createIni();
+                readIni();
+                if (errIni == 0) return false;
+                iniErr = false;
+                setIni();
+            }
+            liveIni();
+            return true;
+        }
+
+        /// <summary>This makes the values read from the file the live ones that the windows use.</summary>
+        internal static void liveIni()
+        {
+            autostart = autostart_1;
+            opa = opa_1;
+            ovr = ovr_1;
+            chas_zero = chas_zero_1;
+            dol = dol_1;
+            d16 = d16_1;
+            sec = sec_1;
+            m_s = m_s_1;
+            mgnov = mgnov_1;
+        }
+
         /// <summary>
         /// This method either creates the file with default settings, or deletes it if it already
         /// exists. It never overwrites. A second call with an existing file removes it, and the
