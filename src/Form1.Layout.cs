@@ -281,6 +281,12 @@ namespace Krugolet
             InitializeComponent();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             components = new Container();

@@ -8,6 +8,9 @@ namespace Krugolet
 {
     public partial class Form1 : Form
     {
+        // The Slavic day (Module1.newDay) whose month the grid shows.
+        private int gridDay = int.MinValue;
+
         private void Form1_Load(object sender, EventArgs e)
         {
             Module1.programFile = typeof(Form1).Assembly.Location;
@@ -34,6 +37,7 @@ namespace Krugolet
         internal void showSlav(DateTime moment)
         {
             Module1.slavAri(moment);
+            if (Module1.newDay != gridDay) drawGrid();
             Label2.Text = moment.ToString("dd.MM.yyyy");
             Label4.Text = moment.ToString("HH:mm" + (Module1.sec ? ":ss" + (Module1.m_s ? ".fff" : "") : ""));
 
@@ -59,6 +63,47 @@ namespace Krugolet
             bool praz = Module1.prazDen[Module1.Chislo_SlavAri];
             Label21.Text = praz ? Module1.pr_zag[Module1.Chislo_SlavAri] : "Будень";
             Label22.Text = praz ? (Module1.prazTip[Module1.Chislo_SlavAri] ? Module1.pr_tt : Module1.pr_t) : "";
+        }
+
+        /// <summary>
+        /// This draws the grid of the month that holds the computed day, today marked, and shows
+        /// each marker where its day has it.
+        /// </summary>
+        private void drawGrid()
+        {
+            gridDay = Module1.newDay;
+            int mes = Module1.Mes_SlavAri;
+            Module1.sorokovnik(mes);
+            Bitmap grid = new Bitmap(PictureBox1.Width, PictureBox1.Height);
+            using (Graphics g = Graphics.FromImage(grid))
+            using (Font big = new Font(Font.FontFamily, 11f))
+            {
+                g.Clear(Color.White);
+                for (int c = 0; c < 9; c++)
+                    g.DrawString(Module1.denName[c].Substring(0, 3), Font, Brushes.Black, c * CellW + 2, 2);
+                for (int i = 0; i < 54; i++)
+                {
+                    Rectangle cell = new Rectangle(i % 9 * CellW, HeadH + i / 9 * CellH, CellW, CellH);
+                    int d = i - Module1.nachNedeli + 2;
+                    if (d < 1 || d > Module1.Dney_SlavAri) d = 0;   // slot 0 is no day
+                    if (d != 0 && d == Module1.Chislo_SlavAri) g.FillRectangle(Brushes.LightSkyBlue, cell);
+                    g.DrawRectangle(Pens.Silver, cell);
+                    if (d != 0) g.DrawString(d.ToString(), big, Module1.prazDen[d] ? Brushes.Red : Brushes.Black, cell.X + 2, cell.Y + 2);
+
+                    Module1.a_zag[i] = Module1.pr_zag[d];
+                    Module1.a_txt[i] = Module1.pr_txt[d];
+                    PictureBox1.Controls["PictureBox" + (5 + i)].Visible = Module1.prazDen[d];
+                    PictureBox1.Controls["Label" + (94 + i)].Visible = Module1.dppp[d];
+                    PictureBox1.Controls["Label" + (148 + i)].Visible = Module1.rd[d];
+                    // A Седмица that is not a holiday is a one-day fast.
+                    Control post = PictureBox1.Controls["Label" + fastLabel(i)];
+                    post.Text = i % 9 != 6 ? Module1.postDay(mes, d) : Module1.prazDen[d] ? "" : "ОП";
+                    post.Visible = d != 0 && post.Text != "";
+                }
+            }
+            Image old = PictureBox1.Image;
+            PictureBox1.Image = grid;
+            if (old != null) old.Dispose();
         }
     }
 }

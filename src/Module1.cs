@@ -181,6 +181,45 @@ namespace Krugolet
         }
 
         /// <summary>
+        /// This fills the day-indexed arrays (slot = day of the month) with the holidays and
+        /// memorial days of сороковник mes.
+        /// </summary>
+        internal static void sorokovnik(int mes)
+        {
+            Array.Clear(prazDen, 0, 42);
+            Array.Clear(prazTip, 0, 42);
+            Array.Clear(dppp, 0, 42);
+            Array.Clear(rd, 0, 42);
+            Array.Clear(pr_zag, 0, 42);
+            Array.Clear(pr_txt, 0, 42);
+            if (mes == 1) praz(1, true, "Новолетие", "Начало нового Лета. Прошедшее Лето провожают, новое встречают в кругу рода.");
+            if (mes == 2) dppp[2] = true;
+            if (mes == 3) praz(10, false, "Коляда", "День зимнего солнцестояния. После самой долгой ночи Лета день начинает прибывать.");
+            if (mes == 5) praz(18, false, "Комоедица", "День весеннего равноденствия. День равен ночи: провожают зиму и встречают весну.");
+            if (mes == 6) rd[18] = true;
+            if (mes == 7) praz(33, false, "Купала", "Праздник середины лета, Солнца и воды. В этот день зажигают Живой Огонь.");
+        }
+
+        private static void praz(int d, bool vazhny, string zag, string txt)
+        {
+            prazDen[d] = true;
+            prazTip[d] = vazhny;
+            pr_zag[d] = zag;
+            pr_txt[d] = txt;
+        }
+
+        /// <summary>The short name of the many-day fast that holds day d of сороковник mes, or "".</summary>
+        internal static string postDay(int mes, int d)
+        {
+            if (mes == 1 && d >= 23 && d <= 31) return "СВП";
+            if (mes == 3 && d >= 1 && d <= 18) return "ДП";
+            if (mes == 4 && d >= 23 && d <= 40) return "ЧП";
+            if (mes == 5 && d >= 23 && d <= 35) return "ВП";
+            if (mes == 7 && d >= 32 || mes == 8 && d >= 1 && d <= 8) return "СП";
+            return "";
+        }
+
+        /// <summary>
         /// This is the startup of the settings: read the file, make it with the defaults when it is
         /// missing and again when it is damaged, then take its values as the live ones. It returns
         /// false when the file can't be made or read; the message box has then said that the
