@@ -52,6 +52,8 @@ namespace Krugolet
                 hour.Text = (k + zero) + ". " + Module1.chasName[k] + ", с " + Module1.chasNach(k);
                 hour.ForeColor = k == Module1.slavChas ? Color.Red : SystemColors.ControlText;
             }
+            Module1.veremya = Label6.Text + " час, " + Label8.Text + "   " + Label7.Text + "   " + Label9.Text;
+            if (Module1.smallWindow) Module1.F4.Label1.Text = Module1.veremya;
 
             Label10.Text = Module1.denName[Module1.Den_SlavAri - 1];
             Label12.Text = Module1.Chislo_SlavAri.ToString();
