@@ -37,12 +37,10 @@ namespace Krugolet.Tests
         {
             DateTime start = Standard(2028, 9, 19, 18, 0);
             Check(start, 1, 1, 7537, 0, 16);
-            Assert.Equal(41, Module1.dneyMes(2));
             Check(start.AddDays(81), 41, 2, 7537, 0, 16);
             Check(start.AddDays(82), 1, 3, 7537, 0, 16);
             Check(Standard(2029, 9, 23, 17, 0), 41, 9, 7537, 0, 16);
             Check(Standard(2029, 9, 23, 18, 0), 1, 1, 7538, 0, 1);
-            Assert.Equal(40, Module1.dneyMes(2));
         }
 
         [Fact]

@@ -8,23 +8,8 @@ using Xunit;
 namespace Krugolet.Tests
 {
     /// <summary>The month grid: holidays, fasts and memorial days, and their pop-ups.</summary>
-    public class GridTests : IDisposable
+    public class GridTests : MainWindowTest
     {
-        private readonly Form1 f1;
-
-        public GridTests()
-        {
-            SettingsFileTests.WriteIni(SettingsFileTests.Defaults);
-            Module1.F1 = f1 = new Form1();
-            f1.Show();
-        }
-
-        public void Dispose()
-        {
-            MyProject.Forms.Form6.Close();
-            f1.Dispose();
-        }
-
         /// <summary>Shows the first noon from 2026-12-15 on whose Slavic date fits.</summary>
         private void ShowFirst(Func<bool> fits)
         {
@@ -68,14 +53,14 @@ namespace Krugolet.Tests
         {
             f1.showSlav(CalendarTests.Standard(2026, 12, 20, 12, 0));
             Assert.Equal(new[] { "Коляда", "Святый день" }, new[] { f1.Label21.Text, f1.Label22.Text });
-            PopupTests.Click(f1.Label22);
+            Click(f1.Label22);
             Assert.Equal("Святый день Коляда\r\n\r\n" + Module1.pr_txt[10], MyProject.Forms.Form6.TextBox1.Text);
             Assert.StartsWith("День зимнего солнцестояния", Module1.pr_txt[10]);
 
-            PopupTests.Click(f1.GroupBox1);
+            Click(f1.GroupBox1);
             f1.showSlav(CalendarTests.Standard(2026, 12, 15, 12, 0));
             Assert.Equal(new[] { "Будень", "" }, new[] { f1.Label21.Text, f1.Label22.Text });
-            PopupTests.Click(f1.Label21);
+            Click(f1.Label21);
             Assert.False(MyProject.Forms.Form6.Visible);
         }
 
@@ -84,7 +69,7 @@ namespace Krugolet.Tests
         {
             f1.showSlav(CalendarTests.Standard(2026, 12, 15, 12, 0));
             Assert.Equal(new[] { (5 + Cell(10)).ToString() }, Visible(5));
-            PopupTests.Click(f1.PictureBox16);
+            Click(f1.PictureBox16);
             Assert.Equal("Святый день Коляда\r\n\r\n" + Module1.pr_txt[10], MyProject.Forms.Form6.TextBox1.Text);
             Assert.True(MyProject.Forms.Form6.Visible);
         }
@@ -100,9 +85,9 @@ namespace Krugolet.Tests
         {
             f1.showSlav(CalendarTests.Standard(2026, 12, 15, 12, 0));   // 5 Бейлет, a Седмица in the Даждьбожий пост
             Assert.Equal(new[] { "ДП", "ДП", "ОП", "ДП", "ДП", "" }, new[] { 1, 4, 5, 17, 18, 19 }.Select(Fast));
-            PopupTests.Click(f1.Label40);
+            Click(f1.Label40);
             Assert.Equal(Module1.o_post, MyProject.Forms.Form6.TextBox1.Text);
-            PopupTests.Click(f1.Label48);
+            Click(f1.Label48);
             Assert.Equal(Module1.d_post, MyProject.Forms.Form6.TextBox1.Text);
 
             // Светлый пост runs from 32 Вэйлет into 8 Хейлет.
@@ -111,7 +96,7 @@ namespace Krugolet.Tests
             ShowFirst(() => Module1.Mes_SlavAri == 8 && Module1.Chislo_SlavAri == 1);
             Assert.Equal(new[] { Expected(1, "СП"), Expected(8, "СП"), Expected(9, "") }, new[] { 1, 8, 9 }.Select(Fast));
             int day = Enumerable.Range(1, 8).First(d => Fast(d) == "СП");
-            PopupTests.Click(Marker("Label" + Form1.fastLabel(Cell(day))));
+            Click(Marker("Label" + Form1.fastLabel(Cell(day))));
             Assert.Equal(Module1.svet_post, MyProject.Forms.Form6.TextBox1.Text);
         }
 
@@ -121,13 +106,13 @@ namespace Krugolet.Tests
             ShowFirst(() => Module1.Mes_SlavAri == 2);
             Assert.Equal(new[] { (94 + Cell(2)).ToString() }, Visible(94));
             Assert.Empty(Visible(148));
-            PopupTests.Click(Marker("Label" + (94 + Cell(2))));
+            Click(Marker("Label" + (94 + Cell(2))));
             Assert.Equal(Module1.dppp_tt, MyProject.Forms.Form6.TextBox1.Text);
 
             ShowFirst(() => Module1.Mes_SlavAri == 6);
             Assert.Equal(new[] { (148 + Cell(18)).ToString() }, Visible(148));
             Assert.Empty(Visible(94));
-            PopupTests.Click(Marker("Label" + (148 + Cell(18))));
+            Click(Marker("Label" + (148 + Cell(18))));
             Assert.Equal(Module1.rd_tt, MyProject.Forms.Form6.TextBox1.Text);
         }
 

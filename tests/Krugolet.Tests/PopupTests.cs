@@ -5,32 +5,11 @@ using System.Windows.Forms;
 using Krugolet.My;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Krugolet.Tests
 {
     /// <summary>The pop-ups of the grid markers and the menu, through Form1 as Main builds it.</summary>
-    public class PopupTests : IDisposable
+    public class PopupTests : MainWindowTest
     {
-        private readonly Form1 f1;
-
-        public PopupTests()
-        {
-            Module1.F1 = f1 = new Form1();
-            f1.Show();
-        }
-
-        public void Dispose()
-        {
-            MyProject.Forms.Form6.Close();
-            f1.Dispose();
-        }
-
-        internal static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
         private Point At(Control marker)
         {
             return new Point(f1.Location.X + f1.TabControl1.Location.X + f1.GroupBox5.Location.X + f1.PictureBox1.Location.X + marker.Location.X,
@@ -67,7 +46,10 @@ namespace Krugolet.Tests
         [Fact]
         public void ClickElsewhereClosesThePopup()
         {
+            typeof(Control).GetMethod("OnMouseMove", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f1.Label94, new object[] { new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0) });
+            Assert.Equal(Cursors.Hand, f1.Cursor);
             Click(f1.Label94);
+            Assert.Equal(Cursors.Default, f1.Cursor);
             Form6 f6 = MyProject.Forms.Form6;
             Assert.True(f6.Visible);
             Click(f1.GroupBox4);

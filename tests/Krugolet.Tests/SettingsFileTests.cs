@@ -7,53 +7,18 @@ using Xunit;
 namespace Krugolet.Tests
 {
     /// <summary>The startup of the settings file, through Form1's load as the program runs it.</summary>
-    public class SettingsFileTests : IDisposable
+    public class SettingsFileTests : MainWindowTest
     {
-        internal static readonly string[] Defaults =
+        public SettingsFileTests() : base(false)
         {
-            "[GENERAL]", "Run Program With Start Windows = NO", "Auto Short-cut = NO", "Small Window = YES",
-            "Small Window Left = 0300", "Small Window Top = 0000", "Small Window Opacity = 00", "Show Top = YES",
-            "Show Chas As Zero = NO", "Shares = YES", "Shares All = YES", "Show Seconds = YES",
-            "Show Milliseconds = YES", "Show Instants = YES", "END",
-        };
+        }
 
-        internal static readonly string IniPath = Path.Combine(Path.GetDirectoryName(typeof(Form1).Assembly.Location), "Krugolet.ini");
-
-        private Form1 f1;
-
-        public void Dispose()
+        public override void Dispose()
         {
-            f1.Dispose();
+            if (f1 != null) f1.Dispose();
             // readIni leaves its reader open after a read error
             GC.Collect();
             GC.WaitForPendingFinalizers();
-        }
-
-        internal static void WriteIni(params string[] lines)
-        {
-            File.WriteAllText(IniPath, string.Join("\r\n", lines) + "\r\n");
-        }
-
-        /// <summary>Closes the next modal window (a message box or a dialog) once it is open.</summary>
-        internal static void CloseModalSoon(DialogResult result = DialogResult.Cancel)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                {
-                    t.Dispose();
-                    f.DialogResult = result;
-                    f.Close();
-                }
-            };
-            t.Start();
-        }
-
-        private void Start()
-        {
-            Module1.F1 = f1 = new Form1();
-            f1.Show();
         }
 
         [Fact]
@@ -100,9 +65,39 @@ namespace Krugolet.Tests
         public void UnreadableFileClosesTheProgram()
         {
             WriteIni(Defaults.Concat(new[] { "END" }).ToArray());
-            CloseModalSoon();
+            OnModal(f => f.Close());
             Start();
             Assert.True(f1.IsDisposed);
+        }
+
+        [Fact]
+        public void FileOperationsAndTheirErrorPaths()
+        {
+            Module1.iniFile = IniPath;
+            File.Delete(IniPath);
+            Module1.errIni = -1;
+            Module1.saveIni();
+            Assert.Equal(1, Module1.errIni);
+            Assert.False(File.Exists(IniPath));
+
+            Module1.errIni = -1;
+            Module1.createIni();
+            Assert.Equal(Defaults, File.ReadAllLines(IniPath));
+            Module1.createIni();
+            Assert.False(File.Exists(IniPath));
+            Assert.Equal(-1, Module1.errIni);
+
+            WriteIni(Defaults);
+            Module1.deleteIni();
+            Assert.False(File.Exists(IniPath));
+            Module1.deleteIni();
+            Assert.Equal(1, Module1.errIni);
+
+            Module1.iniFile = Path.Combine(IniPath, "Krugolet.ini");   // under a file: can't be made
+            Module1.errIni = -1;
+            OnModal(f => f.Close());
+            Module1.createIni();
+            Assert.Equal(0, Module1.errIni);
         }
     }
 }

@@ -5,22 +5,11 @@ using Xunit;
 namespace Krugolet.Tests
 {
     /// <summary>The read-outs of tab 1 and the pop-ups of the hour, weekday and month names.</summary>
-    public class TabOneTests : IDisposable
+    public class TabOneTests : MainWindowTest
     {
-        private readonly Form1 f1;
-
         public TabOneTests()
         {
-            SettingsFileTests.WriteIni(SettingsFileTests.Defaults);
-            Module1.F1 = f1 = new Form1();
-            f1.Show();
             f1.showSlav(CalendarTests.Standard(2026, 12, 15, 12, 0));
-        }
-
-        public void Dispose()
-        {
-            MyProject.Forms.Form6.Close();
-            f1.Dispose();
         }
 
         [Fact]
@@ -42,21 +31,21 @@ namespace Krugolet.Tests
         [Fact]
         public void HourNamePopupDescribesTheHour()
         {
-            PopupTests.Click(f1.Label8);
+            Click(f1.Label8);
             Assert.Equal("Обеда\r\n\r\n13-й час, с 12:00 до 13:30", MyProject.Forms.Form6.TextBox1.Text);
         }
 
         [Fact]
         public void WeekdayPopupNamesKindAndPatron()
         {
-            PopupTests.Click(f1.Label10);
+            Click(f1.Label10);
             Assert.Equal("Седмица\r\nДень отдыха, пост\r\nПокровитель:\r\nЗемля Деи (пояс астероидов)\r\n", MyProject.Forms.Form6.TextBox1.Text);
         }
 
         [Fact]
         public void MonthPopupGivesItsMeaning()
         {
-            PopupTests.Click(f1.Label16);
+            Click(f1.Label16);
             Assert.Equal("Сороковник Белого Сияния и Покоя Мира.", MyProject.Forms.Form6.TextBox1.Text);
         }
     }

@@ -8,42 +8,8 @@ using Xunit;
 namespace Krugolet.Tests
 {
     /// <summary>The About and settings dialogs and the small window, through Form1's menu and minimising.</summary>
-    public class WindowsTests : IDisposable
+    public class WindowsTests : MainWindowTest
     {
-        private Form1 f1;
-
-        public WindowsTests()
-        {
-            SettingsFileTests.WriteIni(SettingsFileTests.Defaults);
-            Start();
-        }
-
-        public void Dispose()
-        {
-            if (Module1.F4 != null) Module1.F4.Dispose();
-            f1.Dispose();
-        }
-
-        private void Start()
-        {
-            Module1.F1 = f1 = new Form1();
-            f1.Show();
-        }
-
-        /// <summary>Runs act on the next modal window (a dialog or a message box) once it is open.</summary>
-        internal static void OnModal(Action<Form> act)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (modal == null) return;
-                t.Dispose();
-                act(modal);
-            };
-            t.Start();
-        }
-
         /// <summary>Lets the window manager answer, for a second at most, until the condition holds.</summary>
         private static void Pump(Func<bool> until)
         {
@@ -84,11 +50,11 @@ namespace Krugolet.Tests
         public void SettingsOkSavesAndAppliesCancelChangesNothing()
         {
             Settings(f3 => f3.Button2, "Show Chas As Zero", true);
-            Assert.Equal(SettingsFileTests.Defaults, File.ReadAllLines(SettingsFileTests.IniPath));
+            Assert.Equal(Defaults, File.ReadAllLines(IniPath));
             Assert.False(Module1.chas_zero);
 
             Settings(f3 => f3.Button1, "Show Chas As Zero", true);
-            Assert.Equal(SettingsFileTests.Defaults.Select(l => l.Replace("Zero = NO", "Zero = YES")), File.ReadAllLines(SettingsFileTests.IniPath));
+            Assert.Equal(Defaults.Select(l => l.Replace("Zero = NO", "Zero = YES")), File.ReadAllLines(IniPath));
             Assert.True(Module1.chas_zero);
             f1.showSlav(CalendarTests.Standard(2026, 12, 15, 12, 0));
             Assert.Equal("12", f1.Label6.Text);
@@ -125,7 +91,7 @@ namespace Krugolet.Tests
         public void LeftPastTheWorkingAreaIsPulledBack()
         {
             Settings(f3 => f3.Button1, "Small Window Left", 9999, "Small Window Top", 9999);
-            Assert.Contains("Small Window Left = 9999", File.ReadAllLines(SettingsFileTests.IniPath));
+            Assert.Contains("Small Window Left = 9999", File.ReadAllLines(IniPath));
             Assert.Equal(Screen.PrimaryScreen.WorkingArea.Width - 470, Module1.sm_x_pos);
             Assert.Equal(Screen.PrimaryScreen.WorkingArea.Height - 38, Module1.sm_y_pos);
         }
@@ -145,7 +111,7 @@ namespace Krugolet.Tests
             Assert.Equal(0.8, f4.Opacity, 2);
             Assert.Equal(Module1.veremya, f4.Label1.Text);
 
-            PopupTests.Click(f4.Label1);
+            Click(f4.Label1);
             Pump(() => f1.WindowState == FormWindowState.Normal);
             Assert.True(f1.Visible);
             Assert.Equal(FormWindowState.Normal, f1.WindowState);
