@@ -233,7 +233,7 @@ namespace Krugolet
             {
                 errIni = -1;
                 createIni();
-                readIni();
+                if (errIni != 0) readIni();
             }
             if (errIni == 0) return false;
             iniErr = false;
@@ -241,8 +241,8 @@ namespace Krugolet
             if (iniErr)
             {
                 createIni();
-                createIni();
-                readIni();
+                if (errIni != 0) createIni();
+                if (errIni != 0) readIni();
                 if (errIni == 0) return false;
                 iniErr = false;
                 setIni();
@@ -362,11 +362,10 @@ namespace Krugolet
             FileInfo fi = new FileInfo(iniFile);
             if (fi.Exists)
             {
-                // The reader is opened outside the try, so a locked or unreadable file throws
-                // before the message box. On a read error the reader is not closed.
-                StreamReader sr = new StreamReader(iniFile);
+                StreamReader sr = null;
                 try
                 {
+                    sr = new StreamReader(iniFile);
                     while (sr.Peek() != -1)
                     {
                         // ReadLine drops the line break, so it is added back to match the form
@@ -380,6 +379,7 @@ namespace Krugolet
                 }
                 catch (Exception)
                 {
+                    if (sr != null) sr.Close();
                     Interaction.MsgBox("Не могу прочитать! Возможно файл " + iniFile + " повреждён. Программма будет закрыта.");
                     errIni = 0;
                 }
@@ -402,9 +402,9 @@ namespace Krugolet
             {
                 // The writer truncates the file as soon as it opens. A failure while writing
                 // leaves a partial or empty settings file.
-                StreamWriter sw = new StreamWriter(iniFile);
                 try
                 {
+                    StreamWriter sw = new StreamWriter(iniFile);
                     count = 0;
                     // All 15 entries are written back in order, so ini must hold every line, each
                     // ending in "\r\n", before the save.

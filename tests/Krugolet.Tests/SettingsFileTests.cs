@@ -16,9 +16,23 @@ namespace Krugolet.Tests
         public override void Dispose()
         {
             if (f1 != null) f1.Dispose();
-            // readIni leaves its reader open after a read error
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
+        }
+
+        /// <summary>Closes every message box that opens from now on (not the settings dialog) and counts them.</summary>
+        private static Func<int> CountBoxes()
+        {
+            var boxes = new System.Collections.Generic.HashSet<Form>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is Form3)).ToList())
+                {
+                    boxes.Add(box);
+                    box.Close();
+                }
+            };
+            t.Start();
+            return () => { t.Dispose(); return boxes.Count; };
         }
 
         [Fact]
@@ -62,12 +76,44 @@ namespace Krugolet.Tests
         }
 
         [Fact]
-        public void UnreadableFileClosesTheProgram()
+        public void FileThatCantBeMadeReadOrWrittenClosesTheProgramAfterOneMessage()
         {
-            WriteIni(Defaults.Concat(new[] { "END" }).ToArray());
-            OnModal(f => f.Close());
+            // Can't be made: a folder stands where the file goes.
+            File.Delete(IniPath);
+            Directory.CreateDirectory(IniPath);
+            Func<int> boxes = CountBoxes();
             Start();
+            Directory.Delete(IniPath);
+            Assert.Equal(1, boxes());
             Assert.True(f1.IsDisposed);
+
+            // Can't read: held open without sharing; then read past its 15 lines, after which the reader is closed.
+            WriteIni(Defaults);
+            using (File.Open(IniPath, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                boxes = CountBoxes();
+                Start();
+                Assert.Equal(1, boxes());
+                Assert.True(f1.IsDisposed);
+            }
+            WriteIni(Defaults.Concat(new[] { "END" }).ToArray());
+            boxes = CountBoxes();
+            Start();
+            Assert.Equal(1, boxes());
+            Assert.True(f1.IsDisposed);
+            File.Open(IniPath, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+
+            // Can't write: held open for reading only, then OK in the settings dialog.
+            WriteIni(Defaults);
+            Start();
+            using (File.Open(IniPath, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                boxes = CountBoxes();
+                OnModal(f => ((Form3)f).Button1.PerformClick());
+                f1.НастройкаToolStripMenuItem.PerformClick();
+                Assert.Equal(1, boxes());
+                Assert.True(f1.IsDisposed);
+            }
         }
 
         [Fact]
