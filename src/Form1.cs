@@ -27,6 +27,7 @@ namespace Krugolet
             Module1.F3 = new Form3();
             Module1.F3.ShowInTaskbar = false;
             Module1.F3.ShowDialog();
+            if (Module1.errIni == 0) Close();
         }
 
         private void Form1_SizeChanged(object sender, EventArgs e)
