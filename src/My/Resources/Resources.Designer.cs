@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -23,8 +22,7 @@ namespace Krugolet.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager resourceManager = new ResourceManager("Krugolet.Resources", typeof(Resources).Assembly);
-                    resourceMan = resourceManager;
+                    resourceMan = new ResourceManager("Krugolet.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
@@ -47,8 +45,7 @@ namespace Krugolet.My.Resources
         {
             get
             {
-                object @object = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("Krugolet", resourceCulture));
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("Krugolet", resourceCulture);
             }
         }
 
@@ -56,8 +53,7 @@ namespace Krugolet.My.Resources
         {
             get
             {
-                object @object = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("sun-1", resourceCulture));
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("sun-1", resourceCulture);
             }
         }
 
@@ -65,8 +61,7 @@ namespace Krugolet.My.Resources
         {
             get
             {
-                object @object = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("sun-2", resourceCulture));
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("sun-2", resourceCulture);
             }
         }
 
@@ -74,8 +69,7 @@ namespace Krugolet.My.Resources
         {
             get
             {
-                object @object = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("sun-3", resourceCulture));
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("sun-3", resourceCulture);
             }
         }
 
