@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -10,8 +9,7 @@ namespace Krugolet
     {
         private void PictureBox39_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox39.Location.X);
@@ -24,8 +22,7 @@ namespace Krugolet
 
         private void PictureBox40_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox40.Location.X);
@@ -38,8 +35,7 @@ namespace Krugolet
 
         private void PictureBox41_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox41.Location.X);
@@ -52,8 +48,7 @@ namespace Krugolet
 
         private void PictureBox42_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox42.Location.X);
@@ -66,8 +61,7 @@ namespace Krugolet
 
         private void PictureBox43_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox43.Location.X);
@@ -80,8 +74,7 @@ namespace Krugolet
 
         private void PictureBox44_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox44.Location.X);
@@ -94,8 +87,7 @@ namespace Krugolet
 
         private void PictureBox45_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox45.Location.X);
@@ -108,8 +100,7 @@ namespace Krugolet
 
         private void PictureBox46_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox46.Location.X);
@@ -122,8 +113,7 @@ namespace Krugolet
 
         private void PictureBox47_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox47.Location.X);
@@ -136,8 +126,7 @@ namespace Krugolet
 
         private void PictureBox48_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox48.Location.X);
@@ -150,8 +139,7 @@ namespace Krugolet
 
         private void PictureBox49_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox49.Location.X);
@@ -164,8 +152,7 @@ namespace Krugolet
 
         private void PictureBox50_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox50.Location.X);
@@ -178,8 +165,7 @@ namespace Krugolet
 
         private void PictureBox51_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox51.Location.X);
@@ -192,8 +178,7 @@ namespace Krugolet
 
         private void PictureBox52_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox52.Location.X);
@@ -206,8 +191,7 @@ namespace Krugolet
 
         private void PictureBox53_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox53.Location.X);
@@ -220,8 +204,7 @@ namespace Krugolet
 
         private void PictureBox54_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox54.Location.X);
@@ -234,8 +217,7 @@ namespace Krugolet
 
         private void PictureBox55_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox55.Location.X);
@@ -248,8 +230,7 @@ namespace Krugolet
 
         private void PictureBox56_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox56.Location.X);
@@ -262,8 +243,7 @@ namespace Krugolet
 
         private void PictureBox57_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox57.Location.X);
@@ -276,8 +256,7 @@ namespace Krugolet
 
         private void PictureBox58_Click(System.Object sender, EventArgs e)
         {
-            Module1.F6 = new Form6()
-            ;
+            Module1.F6 = new Form6();
             this.Cursor = System.Windows.Forms.Cursors.Default;
             Krugolet.My.MyProject.Forms.Form6.Close();
             Module1.pos_X = checked(this.Location.X + TabControl1.Location.X + GroupBox5.Location.X + PictureBox1.Location.X + PictureBox58.Location.X);

@@ -1,7 +1,5 @@
 using System;
-using System.Media;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Krugolet.My;
-using Krugolet.My.Resources;
 
 namespace Krugolet
 {
-    /// <summary>
-    /// Form1 ekranas.
-    /// </summary>
     public partial class Form1 : Form
     {
         private void Label140_Click(Object sender, EventArgs e)

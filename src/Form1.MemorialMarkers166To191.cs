@@ -1,7 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Krugolet
 {

@@ -1,7 +1,5 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 
 namespace Krugolet
 {
@@ -333,7 +331,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox5.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[0] + "\r\n\r\n" + Module1.a_txt[0]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[0] + "\r\n\r\n" + Module1.a_txt[0];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -346,7 +344,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox6.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[1] + "\r\n\r\n" + Module1.a_txt[1]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[1] + "\r\n\r\n" + Module1.a_txt[1];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -359,7 +357,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox7.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[2] + "\r\n\r\n" + Module1.a_txt[2]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[2] + "\r\n\r\n" + Module1.a_txt[2];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -372,7 +370,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox8.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[3] + "\r\n\r\n" + Module1.a_txt[3]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[3] + "\r\n\r\n" + Module1.a_txt[3];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -385,7 +383,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox9.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[4] + "\r\n\r\n" + Module1.a_txt[4]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[4] + "\r\n\r\n" + Module1.a_txt[4];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -398,7 +396,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox10.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[5] + "\r\n\r\n" + Module1.a_txt[5]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[5] + "\r\n\r\n" + Module1.a_txt[5];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -411,7 +409,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox11.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[6] + "\r\n\r\n" + Module1.a_txt[6]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[6] + "\r\n\r\n" + Module1.a_txt[6];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -424,7 +422,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox12.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[7] + "\r\n\r\n" + Module1.a_txt[7]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[7] + "\r\n\r\n" + Module1.a_txt[7];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -437,7 +435,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox13.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[8] + "\r\n\r\n" + Module1.a_txt[8]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[8] + "\r\n\r\n" + Module1.a_txt[8];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -450,7 +448,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox14.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[9] + "\r\n\r\n" + Module1.a_txt[9]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[9] + "\r\n\r\n" + Module1.a_txt[9];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -463,7 +461,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox15.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[10] + "\r\n\r\n" + Module1.a_txt[10]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[10] + "\r\n\r\n" + Module1.a_txt[10];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -476,7 +474,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox16.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[11] + "\r\n\r\n" + Module1.a_txt[11]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[11] + "\r\n\r\n" + Module1.a_txt[11];
             My.MyProject.Forms.Form6.Show();
         }
 
@@ -489,7 +487,7 @@ namespace Krugolet
             Module1.pos_Y = Location.Y + TabControl1.Location.Y + GroupBox5.Location.Y + PictureBox1.Location.Y + PictureBox17.Location.Y;
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[12] + "\r\n\r\n" + Module1.a_txt[12]; ;
+            My.MyProject.Forms.Form6.TextBox1.Text = Module1.pr_t + " " + Module1.a_zag[12] + "\r\n\r\n" + Module1.a_txt[12];
             My.MyProject.Forms.Form6.Show();
         }
 
