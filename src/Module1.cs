@@ -25,7 +25,7 @@ namespace Krugolet
         internal static float tempo_e;
         internal static int tempo1, tempo2, tempo3, tempo4;
         internal static int size_X, size_Y;
-        internal static string m1, pipka;
+        internal static string m1, iniLine;
         internal static int zzzzz;
         internal static string s1, s2, s3, s4, txt1, txt2, veremya;
         internal static string z1, z2;
@@ -435,133 +435,133 @@ namespace Krugolet
         {
             // Only ini[1] to ini[14] are checked, in file order. A key mismatch sets iniErr but
             // parsing continues, so a bad line still yields a value.
-            pipka = ini[1];
+            iniLine = ini[1];
             // Each setting line is fixed-width: the value starts right after "<key> = ", so the
             // Mid offset is the key length plus 4. Example: "Run Program With Start Windows" is 30
             // characters, so "YES" or "NO" begins at position 34. Renaming a key or changing the
             // spacing around "=" shifts every offset below.
-            if (Strings.Left(pipka, 30) != "Run Program With Start Windows")
+            if (Strings.Left(iniLine, 30) != "Run Program With Start Windows")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 34, 3);
+            iniLine = Strings.Mid(iniLine, 34, 3);
             // A value other than the exact uppercase "YES" reads as false, including "yes" and
             // "NO".
-            autostart_1 = pipka == "YES";
+            autostart_1 = iniLine == "YES";
 
-            pipka = ini[2];
-            if (Strings.Left(pipka, 14) != "Auto Short-cut")
+            iniLine = ini[2];
+            if (Strings.Left(iniLine, 14) != "Auto Short-cut")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 18, 3);
-            short_cut_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 18, 3);
+            short_cut_1 = iniLine == "YES";
             short_cut = short_cut_1;
 
-            pipka = ini[3];
-            if (Strings.Left(pipka, 12) != "Small Window")
+            iniLine = ini[3];
+            if (Strings.Left(iniLine, 12) != "Small Window")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 16, 3);
-            sm_win_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 16, 3);
+            sm_win_1 = iniLine == "YES";
             sm_win = sm_win_1;
 
-            pipka = ini[4];
-            if (Strings.Left(pipka, 17) != "Small Window Left")
+            iniLine = ini[4];
+            if (Strings.Left(iniLine, 17) != "Small Window Left")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 21, 4);
+            iniLine = Strings.Mid(iniLine, 21, 4);
             // Val reads the leading digits, so "0300" gives 300 and a non-numeric field gives 0.
             // Only four characters are taken, so positions above 9999 cannot be stored in this
             // line.
-            sm_x_pos = checked((int)Math.Round(Conversion.Val(pipka)));
+            sm_x_pos = checked((int)Math.Round(Conversion.Val(iniLine)));
             // This checks only the upper bound. A position past the working area is pulled back to
             // 470 pixels short of its right edge, and a negative value is kept.
             if (sm_x_pos > workingarea_X) sm_x_pos = workingarea_X - 470;
 
-            pipka = ini[5];
-            if (Strings.Left(pipka, 16) != "Small Window Top")
+            iniLine = ini[5];
+            if (Strings.Left(iniLine, 16) != "Small Window Top")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 20, 4);
-            sm_y_pos = checked((int)Math.Round(Conversion.Val(pipka)));
+            iniLine = Strings.Mid(iniLine, 20, 4);
+            sm_y_pos = checked((int)Math.Round(Conversion.Val(iniLine)));
             // As for the left edge, a top past the working area is pulled back to 38 pixels above
             // its bottom.
             if (sm_y_pos > workingarea_Y) sm_y_pos = workingarea_Y - 38;
 
-            pipka = ini[6];
-            if (Strings.Left(pipka, 20) != "Small Window Opacity")
+            iniLine = ini[6];
+            if (Strings.Left(iniLine, 20) != "Small Window Opacity")
             {
                 iniErr = true;
             }
             // Opacity is a two-digit field, so it holds 0 to 99.
-            pipka = Strings.Mid(pipka, 24, 2);
-            opa_1 = checked((int)Math.Round(Conversion.Val(pipka)));
+            iniLine = Strings.Mid(iniLine, 24, 2);
+            opa_1 = checked((int)Math.Round(Conversion.Val(iniLine)));
 
-            pipka = ini[7];
-            if (Strings.Left(pipka, 8) != "Show Top")
+            iniLine = ini[7];
+            if (Strings.Left(iniLine, 8) != "Show Top")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 12, 3);
-            ovr_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 12, 3);
+            ovr_1 = iniLine == "YES";
 
-            pipka = ini[8];
-            if (Strings.Left(pipka, 17) != "Show Chas As Zero")
+            iniLine = ini[8];
+            if (Strings.Left(iniLine, 17) != "Show Chas As Zero")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 21, 3);
-            chas_zero_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 21, 3);
+            chas_zero_1 = iniLine == "YES";
 
-            pipka = ini[9];
-            if (Strings.Left(pipka, 6) != "Shares")
+            iniLine = ini[9];
+            if (Strings.Left(iniLine, 6) != "Shares")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 10, 3);
-            dol_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 10, 3);
+            dol_1 = iniLine == "YES";
 
-            pipka = ini[10];
-            if (Strings.Left(pipka, 10) != "Shares All")
+            iniLine = ini[10];
+            if (Strings.Left(iniLine, 10) != "Shares All")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 14, 3);
-            d16_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 14, 3);
+            d16_1 = iniLine == "YES";
 
-            pipka = ini[11];
-            if (Strings.Left(pipka, 12) != "Show Seconds")
+            iniLine = ini[11];
+            if (Strings.Left(iniLine, 12) != "Show Seconds")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 16, 3);
-            sec_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 16, 3);
+            sec_1 = iniLine == "YES";
 
-            pipka = ini[12];
-            if (Strings.Left(pipka, 17) != "Show Milliseconds")
+            iniLine = ini[12];
+            if (Strings.Left(iniLine, 17) != "Show Milliseconds")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 21, 3);
-            m_s_1 = pipka == "YES";
+            iniLine = Strings.Mid(iniLine, 21, 3);
+            m_s_1 = iniLine == "YES";
 
-            pipka = ini[13];
-            if (Strings.Left(pipka, 13) != "Show Instants")
+            iniLine = ini[13];
+            if (Strings.Left(iniLine, 13) != "Show Instants")
             {
                 iniErr = true;
             }
-            pipka = Strings.Mid(pipka, 17, 3);
+            iniLine = Strings.Mid(iniLine, 17, 3);
             // The flag is stored as an int, -1 for shown and 0 for hidden, not as a bool.
-            if (pipka == "YES") mgnov_1 = -1; else mgnov_1 = 0;
+            if (iniLine == "YES") mgnov_1 = -1; else mgnov_1 = 0;
 
-            pipka = ini[14];
+            iniLine = ini[14];
             // The "?? """ keeps a null entry from a short file comparing as a string. A file cut
             // off before line 15 then fails here, and not with an exception.
-            if ((pipka ?? "") != "END\r\n")
+            if ((iniLine ?? "") != "END\r\n")
             {
                 iniErr = true;
             }
