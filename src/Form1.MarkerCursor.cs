@@ -592,19 +592,19 @@ namespace Krugolet {
             Module1.pos_Y = checked(this.Location.Y + this.TabControl1.Location.Y + this.GroupBox5.Location.Y + this.PictureBox1.Location.Y + this.Label46.Location.Y);
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            if ((Label46.Text == "СВП")) {
+            if (Label46.Text == "СВП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.sv_post;
             }
-            if ((Label46.Text == "ДП")) {
+            if (Label46.Text == "ДП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.d_post;
             }
-            if ((Label46.Text == "ЧП")) {
+            if (Label46.Text == "ЧП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.ch_post;
             }
-            if ((Label46.Text == "ВП")) {
+            if (Label46.Text == "ВП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.vel_post;
             }
-            if ((Label46.Text == "СП")) {
+            if (Label46.Text == "СП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.svet_post;
             }
             My.MyProject.Forms.Form6.Show();
@@ -618,19 +618,19 @@ namespace Krugolet {
             Module1.pos_Y = checked(this.Location.Y + this.TabControl1.Location.Y + this.GroupBox5.Location.Y + this.PictureBox1.Location.Y + this.Label47.Location.Y);
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            if ((Label47.Text == "СВП")) {
+            if (Label47.Text == "СВП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.sv_post;
             }
-            if ((Label47.Text == "ДП")) {
+            if (Label47.Text == "ДП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.d_post;
             }
-            if ((Label47.Text == "ЧП")) {
+            if (Label47.Text == "ЧП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.ch_post;
             }
-            if ((Label47.Text == "ВП")) {
+            if (Label47.Text == "ВП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.vel_post;
             }
-            if ((Label47.Text == "СП")) {
+            if (Label47.Text == "СП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.svet_post;
             }
             My.MyProject.Forms.Form6.Show();
@@ -644,19 +644,19 @@ namespace Krugolet {
             Module1.pos_Y = checked(this.Location.Y + this.TabControl1.Location.Y + this.GroupBox5.Location.Y + this.PictureBox1.Location.Y + this.Label48.Location.Y);
             My.MyProject.Forms.Form6.ShowInTaskbar = false;
             My.MyProject.Forms.Form6.TopMost = true;
-            if ((Label48.Text == "СВП")) {
+            if (Label48.Text == "СВП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.sv_post;
             }
-            if ((Label48.Text == "ДП")) {
+            if (Label48.Text == "ДП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.d_post;
             }
-            if ((Label48.Text == "ЧП")) {
+            if (Label48.Text == "ЧП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.ch_post;
             }
-            if ((Label48.Text == "ВП")) {
+            if (Label48.Text == "ВП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.vel_post;
             }
-            if ((Label48.Text == "СП")) {
+            if (Label48.Text == "СП") {
                 My.MyProject.Forms.Form6.TextBox1.Text = Module1.svet_post;
             }
             My.MyProject.Forms.Form6.Show();
